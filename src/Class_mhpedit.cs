@@ -372,7 +372,7 @@ namespace mhp3me_Concept
 
 		/// <summary>
 		/// The range 0 to 500 is checked here. 保存人物信息 appends 99 to the decimal value before
-		/// writing it, and 读取人物信息 strips the last two digits.
+		/// writing it as an unsigned 16-bit value, and 读取人物信息 strips the last two digits.
 		/// </summary>
 		[Category("人物其他"),Description("人物联机友好度0-500")]
 		public short 友好度
@@ -1424,9 +1424,9 @@ namespace mhp3me_Concept
 			fb=new byte[2];
 			fs.Position=(long)(0x13A182C);
 			fs.Read(fb,0,fb.Length);
-			// The stored short is printed in decimal, padded to four digits, and its last two
-			// digits are dropped: 12399 becomes 123, and 599 becomes 0599, then 05, which is 5.
-			string stmp=BitConverter.ToInt16(fb,0).ToString().PadLeft(4,'0');
+			// The stored unsigned 16-bit value is printed in decimal, padded to four digits, and its
+			// last two digits are dropped: 50099 becomes 500, and 599 becomes 0599, then 05, which is 5.
+			string stmp=BitConverter.ToUInt16(fb,0).ToString().PadLeft(4,'0');
 			人物.友好度=short.Parse(stmp.Substring(0,stmp.Length-2));	//读取联机的友好度
 
 
@@ -2242,8 +2242,8 @@ namespace mhp3me_Concept
 			fb=new byte[2];
 			fs.Position=(long)(0x13A182C);
 			// Reverses the friendship read by appending 99 to the decimal value: 123 is written as
-			// 12399.
-			short sok=short.Parse(人物.友好度.ToString()+"99");
+			// 12399, and 500 as 50099, which needs the unsigned 16 bits.
+			ushort sok=ushort.Parse(人物.友好度.ToString()+"99");
 			fb=BitConverter.GetBytes(sok);
 			WriteData(fs,fb);						//联机的友好度
 
@@ -3063,10 +3063,19 @@ namespace mhp3me_Concept
 		 */
 		public string[] 护石代码返回名称(string a1,string a2)
 		{
-			// Returns a six-slot array with only the first slot filled, holding the fourth
-			// character of a1: for example, 1a23 gives 3. The other slots stay null.
+			// The inverse of 护石名称返回代码, for the code and value as the equipment list shows them:
+			// the type digit, the two points, the slots and the two skill codes. 8dc3 and 4503
+			// give 3, 5, -2, 1, 10 and 3.
+			a1=a1.PadLeft(4,'0');
 			string[] tmp=new string[6];
 			tmp[0]=a1.Substring(3,1);
+			int itmp=Convert.ToInt32(a1.Substring(0,3),16);
+			tmp[1]=((itmp>>6)-30).ToString();
+			tmp[2]=((itmp&63)-30).ToString();
+			itmp=Convert.ToInt32(a2,16);
+			tmp[3]=(itmp>>14).ToString();
+			tmp[4]=((itmp>>7)&127).ToString();
+			tmp[5]=(itmp&127).ToString();
 			return tmp;
 		}
 
@@ -3141,9 +3150,9 @@ namespace mhp3me_Concept
 				{
 					btmp=Encoding.GetEncoding("Unicode").GetBytes(人物.名字.Substring(i,1));
 
-					// Keeps only characters whose two UTF-16 bytes are both nonzero, which removes
-					// the zero padding read with the name.
-					if(btmp[0]!=0 && btmp[1]!=0)
+					// Drops characters whose two UTF-16 bytes are both zero, which removes the zero
+					// padding read with the name.
+					if(btmp[0]!=0 || btmp[1]!=0)
 					{	
 						tmpname+=人物.名字.Substring(i,1);
 					}

@@ -1,9 +1,9 @@
 /*
  * Fills a details list from the files directly inside the backup folder under the startup path,
  * then shades alternate rows. The context menu takes the file name from column 1 of the selected
- * row, opens that archive through loadkfpfile and shows one named entry decoded as UTF-8. The
- * clear button removes the folder and everything in it, then closes the form, so the list is never
- * reloaded after a delete.
+ * row, opens that archive through loadkfpfile and shows one named entry decoded as UTF-8, or writes
+ * the backed-up dump region as a CMF or FC recovery file. The clear button removes the folder and
+ * everything in it, then closes the form, so the list is never reloaded after a delete.
  */
 using System;
 using System.Collections.Generic;
@@ -171,11 +171,38 @@ namespace mhp3me_Concept
 
         private void 生成恢复文件ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            生成恢复文件("0x13491FC_0x13B0FCF.mem", new Byte[0]);
         }
 
         private void 生成恢复文件FCToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            生成恢复文件("ULJM-05800.pat", new Byte[] { 0xfc, 0x91, 0xb4, 0x09 });
+        }
 
+        /// <summary>
+        /// Writes the selected backup's copy of the dump region under the name and after the header
+        /// that the CMF or FC export of a save uses.
+        /// </summary>
+        private void 生成恢复文件(string fname, Byte[] head)
+        {
+            if (listView1.SelectedItems.Count == 0)
+            {
+                return;
+            }
+            Byte[] by1 = loadkfpfile(Application.StartupPath + "\\backup\\" + listView1.SelectedItems[0].SubItems[1].Text, "备份文件.bak");
+            if (by1 == null)
+            {
+                return;
+            }
+            saveFileDialog1.FileName = fname;
+            if (saveFileDialog1.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            FileStream fs = new FileStream(saveFileDialog1.FileName, FileMode.Create, FileAccess.Write);
+            fs.Write(head, 0, head.Length);
+            fs.Write(by1, 0, by1.Length);
+            fs.Close();
         }
 
         private void button1_Click(object sender, EventArgs e)

@@ -52,6 +52,7 @@ namespace mhp3me_Concept
 				return;
 			}
 			propertyGrid1.SelectedObject = mhp;
+			propertyGrid1.Refresh();
 		}
 
 		private void 保存ToolStripMenuItem_Click(object sender, EventArgs e)

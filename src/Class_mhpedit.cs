@@ -497,6 +497,10 @@ namespace mhp3me_Concept
 			// Tables are only appended to, never cleared here; the early return above is what
 			// prevents a second load from duplicating entries.
 			byte[] fbyte;
+			// loadkfpfile returns null for an archive of another version or without the named
+			// entry; Clone then throws, and the message below is returned.
+			try
+			{
 			
 			//载入道具
 			fbyte=(byte[])loadkfpfile(资源文件,"道具_中文.txt").Clone();
@@ -606,7 +610,11 @@ namespace mhp3me_Concept
 			//载入怪物
 			fbyte=(byte[])loadkfpfile(资源文件,"怪物_中文.txt").Clone();
 			数组转换字符串(fbyte, 文本_怪物);
-
+			}
+			catch(NullReferenceException)
+			{
+				return "资源文件版本不符或缺少文件,请重新下载程序";
+			}
 			
 			return "";
 		}
@@ -669,7 +677,7 @@ namespace mhp3me_Concept
 			// version text.
 			fs.Read(bytev,0,bytev.Length);
 			version=Encoding.GetEncoding("ASCII").GetString(bytev);
-			if(version!="1.0.0"){return (new string[1]);}
+			if(version!="1.0.0"){fs.Close(); return (new string[1]);}
 
 					
 			/*读取资源文件版本*/
@@ -750,7 +758,7 @@ namespace mhp3me_Concept
 			fs.Position=5;
 			fs.Read(bytev,0,bytev.Length);
 			fileName=Encoding.GetEncoding("ASCII").GetString(bytev);
-			if(fileName!=version){return null;}
+			if(fileName!=version){fs.Close(); return null;}
 
 			
 			/*读取包含文件数量*/
@@ -1183,12 +1191,14 @@ namespace mhp3me_Concept
 			if(文本_道具.Count==0 || 文本_脚.Count==0 || 文本_大剑.Count==0 || 文本_片手.Count==0 || 文本_身.Count==0 || 文本_头.Count==0 || 文本_手.Count==0 || 文本_腿.Count==0 || 文本_大锤.Count==0 || 文本_长枪.Count==0 || 文本_重弩.Count==0 || 文本_轻弩.Count==0 || 文本_太刀.Count==0 || 文本_斧剑.Count==0 || 文本_铳枪.Count==0 || 文本_猎弓.Count==0 || 文本_双刀.Count==0 || 文本_骨笛.Count==0)
 			{
 				// If any main table is empty, a full load runs. On failure the user sees the
-				// message and Application.Exit is requested.
+				// message, Application.Exit is requested and the dump is not read; the empty return
+				// keeps the caller from showing a second message while the program closes.
 				string stmp=载入资源文件();
 				if(stmp!="")
 				{
 					MessageBox.Show("载入资源文件失败\n\n"+stmp,"消息");
 					Application.Exit();
+					return "";
 				}
 			}
 
@@ -1520,8 +1530,8 @@ namespace mhp3me_Concept
 			
 				if(BitConverter.ToInt16(fb,0)!=0)
 				{
-					// A code past the end of the table shows as 未知 instead of failing.
-					if(BitConverter.ToInt16(fb,0)<=this.文本_道具.Count)
+					// A code past the end of the table, or negative, shows as 未知 instead of failing.
+					if(BitConverter.ToInt16(fb,0)>0 && BitConverter.ToInt16(fb,0)<=this.文本_道具.Count)
 					{
 						fstr[2]=this.文本_道具[BitConverter.ToInt16(fb,0)-1].ToString();
 					}
@@ -1753,8 +1763,9 @@ namespace mhp3me_Concept
 					}
 					else
 					{
-						// A nonzero decoration code indexes the item table directly at code-1.
-						fstr[5]=this.文本_道具[BitConverter.ToInt16(fb,0)-1].ToString();
+						// A nonzero decoration code indexes the item table directly at code-1; a code
+						// outside the table shows as 未知 instead of failing.
+						fstr[5]=(BitConverter.ToInt16(fb,0)>0 && BitConverter.ToInt16(fb,0)<=this.文本_道具.Count)?this.文本_道具[BitConverter.ToInt16(fb,0)-1].ToString():"未知";
 					}
 					
 					fs.Position=j+8;
@@ -1765,7 +1776,7 @@ namespace mhp3me_Concept
 					}
 					else
 					{
-						fstr[6]=this.文本_道具[BitConverter.ToInt16(fb,0)-1].ToString();
+						fstr[6]=(BitConverter.ToInt16(fb,0)>0 && BitConverter.ToInt16(fb,0)<=this.文本_道具.Count)?this.文本_道具[BitConverter.ToInt16(fb,0)-1].ToString():"未知";
 					}					
 					
 					fs.Position=j+10;
@@ -1776,7 +1787,7 @@ namespace mhp3me_Concept
 					}
 					else
 					{
-						fstr[7]=this.文本_道具[BitConverter.ToInt16(fb,0)-1].ToString();
+						fstr[7]=(BitConverter.ToInt16(fb,0)>0 && BitConverter.ToInt16(fb,0)<=this.文本_道具.Count)?this.文本_道具[BitConverter.ToInt16(fb,0)-1].ToString():"未知";
 					}
 					
 				}

@@ -496,120 +496,92 @@ namespace mhp3me_Concept
 
 			// Tables are only appended to, never cleared here; the early return above is what
 			// prevents a second load from duplicating entries.
-			byte[] fbyte;
 			// loadkfpfile returns null for an archive of another version or without the named
-			// entry; Clone then throws, and the message below is returned.
+			// entry; 数组转换字符串 then throws, and the message below is returned.
 			try
 			{
 			
 			//载入道具
-			fbyte=(byte[])loadkfpfile(资源文件,"道具_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_道具);
+			数组转换字符串(loadkfpfile(资源文件,"道具_中文.txt"), 文本_道具);
 
 			//载入脚
-			fbyte=(byte[])loadkfpfile(资源文件,"脚_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_脚);
+			数组转换字符串(loadkfpfile(资源文件,"脚_中文.txt"), 文本_脚);
 
 			//载入身
-			fbyte=(byte[])loadkfpfile(资源文件,"身_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_身);
+			数组转换字符串(loadkfpfile(资源文件,"身_中文.txt"), 文本_身);
 
 			//载入头
-			fbyte=(byte[])loadkfpfile(资源文件,"头_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_头);
+			数组转换字符串(loadkfpfile(资源文件,"头_中文.txt"), 文本_头);
 
 			//载入手
-			fbyte=(byte[])loadkfpfile(资源文件,"手_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_手);
+			数组转换字符串(loadkfpfile(资源文件,"手_中文.txt"), 文本_手);
 
 			//载入腿
-			fbyte=(byte[])loadkfpfile(资源文件,"腿_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_腿);
+			数组转换字符串(loadkfpfile(资源文件,"腿_中文.txt"), 文本_腿);
 
 
 			//载入大剑
-			fbyte=(byte[])loadkfpfile(资源文件,"大剑_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_大剑);
+			数组转换字符串(loadkfpfile(资源文件,"大剑_中文.txt"), 文本_大剑);
 
 			//载入片手剑
-			fbyte=(byte[])loadkfpfile(资源文件,"片手_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_片手);
+			数组转换字符串(loadkfpfile(资源文件,"片手_中文.txt"), 文本_片手);
 
 			//载入大锤
-			fbyte=(byte[])loadkfpfile(资源文件,"大锤_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_大锤);
+			数组转换字符串(loadkfpfile(资源文件,"大锤_中文.txt"), 文本_大锤);
 		
 			//载入长枪
-			fbyte=(byte[])loadkfpfile(资源文件,"长枪_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_长枪);
+			数组转换字符串(loadkfpfile(资源文件,"长枪_中文.txt"), 文本_长枪);
 
 			//载入重弩
-			fbyte=(byte[])loadkfpfile(资源文件,"重弩_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_重弩);
+			数组转换字符串(loadkfpfile(资源文件,"重弩_中文.txt"), 文本_重弩);
 
 			//载入轻弩
-			fbyte=(byte[])loadkfpfile(资源文件,"轻弩_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_轻弩);
+			数组转换字符串(loadkfpfile(资源文件,"轻弩_中文.txt"), 文本_轻弩);
 			
 			//载入太刀
-			fbyte=(byte[])loadkfpfile(资源文件,"太刀_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_太刀);
+			数组转换字符串(loadkfpfile(资源文件,"太刀_中文.txt"), 文本_太刀);
 
 			//载入斧剑
-			fbyte=(byte[])loadkfpfile(资源文件,"斧剑_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_斧剑);
+			数组转换字符串(loadkfpfile(资源文件,"斧剑_中文.txt"), 文本_斧剑);
 
 			//载入铳枪
-			fbyte=(byte[])loadkfpfile(资源文件,"铳枪_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_铳枪);
+			数组转换字符串(loadkfpfile(资源文件,"铳枪_中文.txt"), 文本_铳枪);
 
 			//载入猎弓
-			fbyte=(byte[])loadkfpfile(资源文件,"猎弓_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_猎弓);
+			数组转换字符串(loadkfpfile(资源文件,"猎弓_中文.txt"), 文本_猎弓);
 
 			//载入双刀
-			fbyte=(byte[])loadkfpfile(资源文件,"双刀_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_双刀);
+			数组转换字符串(loadkfpfile(资源文件,"双刀_中文.txt"), 文本_双刀);
 
 			//载入骨笛
-			fbyte=(byte[])loadkfpfile(资源文件,"骨笛_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_骨笛);
+			数组转换字符串(loadkfpfile(资源文件,"骨笛_中文.txt"), 文本_骨笛);
 
 			//载入护石
-			fbyte=(byte[])loadkfpfile(资源文件,"护石技能_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_护石技能);
+			数组转换字符串(loadkfpfile(资源文件,"护石技能_中文.txt"), 文本_护石技能);
 
 			//载入猫甲
-			fbyte=(byte[])loadkfpfile(资源文件,"猫甲_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_猫甲);
+			数组转换字符串(loadkfpfile(资源文件,"猫甲_中文.txt"), 文本_猫甲);
 
 			//载入猫头
-			fbyte=(byte[])loadkfpfile(资源文件,"猫头_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_猫头);
+			数组转换字符串(loadkfpfile(资源文件,"猫头_中文.txt"), 文本_猫头);
 
 			//载入猫武
-			fbyte=(byte[])loadkfpfile(资源文件,"猫武_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_猫武);
+			数组转换字符串(loadkfpfile(资源文件,"猫武_中文.txt"), 文本_猫武);
 
 			//载入猫毛色
-			fbyte=(byte[])loadkfpfile(资源文件,"猫毛色_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_猫毛色);
+			数组转换字符串(loadkfpfile(资源文件,"猫毛色_中文.txt"), 文本_猫毛色);
 
 			//载入猫攻击方法
-			fbyte=(byte[])loadkfpfile(资源文件,"猫攻击方法_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_猫攻击方法);
+			数组转换字符串(loadkfpfile(资源文件,"猫攻击方法_中文.txt"), 文本_猫攻击方法);
 
 			//载入猫目标倾向
-			fbyte=(byte[])loadkfpfile(资源文件,"猫目标倾向_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_猫目标倾向);
+			数组转换字符串(loadkfpfile(资源文件,"猫目标倾向_中文.txt"), 文本_猫目标倾向);
 
 			//载入猫性格
-			fbyte=(byte[])loadkfpfile(资源文件,"猫性格_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_猫性格);
+			数组转换字符串(loadkfpfile(资源文件,"猫性格_中文.txt"), 文本_猫性格);
 
 			//载入怪物
-			fbyte=(byte[])loadkfpfile(资源文件,"怪物_中文.txt").Clone();
-			数组转换字符串(fbyte, 文本_怪物);
+			数组转换字符串(loadkfpfile(资源文件,"怪物_中文.txt"), 文本_怪物);
 			}
 			catch(NullReferenceException)
 			{
@@ -1273,7 +1245,7 @@ namespace mhp3me_Concept
 				return false;
 			}
 
-			fs.Position=(long)(0x13AEA4C);
+			fs.Position=0x13AEA4C;
 			fs.Read(fb,0,fb.Length);
 			string tmp=Encoding.GetEncoding("ASCII").GetString(fb);
 			
@@ -1297,20 +1269,20 @@ namespace mhp3me_Concept
 			FileStream fs=new FileStream(存档路径,FileMode.Open,FileAccess.Read);
 
 			fb=new byte[24];
-			fs.Position=(long)(0x13491FC);
+			fs.Position=0x13491FC;
 			fs.Read(fb,0,fb.Length);
 			// The 24 bytes give twelve UTF-16 characters, including any trailing zero characters.
 			// These stay in the string and are written back on save.
 			人物.名字=Encoding.GetEncoding("Unicode").GetString(fb);			//读取名字
 			
 			fb=new byte[1];
-			fs.Position=(long)(0x1349217);
+			fs.Position=0x1349217;
 			fs.Read(fb,0,fb.Length);
 			if(fb[0]==0){人物.性别=sex.男;}								//读取性别
 				else {人物.性别=sex.女;}
 
 
-			fs.Position=(long)(0x1349218);
+			fs.Position=0x1349218;
 			fs.Read(fb,0,fb.Length);							
 			人物.声音=fb[0];			
 			// Appearance bytes are stored 0-based and shown 1-based: a stored 0 becomes 1, and the
@@ -1318,76 +1290,76 @@ namespace mhp3me_Concept
 			人物.声音++;												//读取声音
 			
 			
-			fs.Position=(long)(0x1349219);
+			fs.Position=0x1349219;
 			fs.Read(fb,0,fb.Length);							
 			人物.内衣=fb[0];
 			人物.内衣++;												//读取内衣
 
-			fs.Position=(long)(0x134921A);
+			fs.Position=0x134921A;
 			fs.Read(fb,0,fb.Length);
 			人物.脸型=fb[0];			
 			人物.脸型++;												//读取脸型
 
-			fs.Position=(long)(0x134921B);
+			fs.Position=0x134921B;
 			fs.Read(fb,0,fb.Length);
 			人物.发型=fb[0];
 			人物.发型++;												//读取发型
 			
 			fb=new byte[3];
-			fs.Position=(long)(0x1349220);
+			fs.Position=0x1349220;
 			fs.Read(fb,0,fb.Length);
 			// Each colour is three bytes, R, G and B, at four-byte spacing; the fourth byte is
 			// neither read nor written.
 			人物.发型颜色=Color.FromArgb(fb[0],fb[1],fb[2]);			//读取发型颜色
 
 			fb=new byte[3];
-			fs.Position=(long)(0x1349224);
+			fs.Position=0x1349224;
 			fs.Read(fb,0,fb.Length);
 			人物.肤色=Color.FromArgb(fb[0],fb[1],fb[2]);				//读取肤色
 	
 			fb=new byte[3];
-			fs.Position=(long)(0x1349228);
+			fs.Position=0x1349228;
 			fs.Read(fb,0,fb.Length);
 			人物.内衣颜色=Color.FromArgb(fb[0],fb[1],fb[2]);			//读取内衣颜色
 
 			fb=new byte[3];
-			fs.Position=(long)(0x134922C);
+			fs.Position=0x134922C;
 			fs.Read(fb,0,fb.Length);
 			人物.眼影=Color.FromArgb(fb[0],fb[1],fb[2]);				//读取眼影、刀疤
 
 			fb=new byte[3];
-			fs.Position=(long)(0x1349230);
+			fs.Position=0x1349230;
 			fs.Read(fb,0,fb.Length);
 			人物.唇彩=Color.FromArgb(fb[0],fb[1],fb[2]);				//读取唇彩、胡子
 
 			fb=new byte[4];
-			fs.Position=(long)(0x13A5E1C);
+			fs.Position=0x13A5E1C;
 			fs.Read(fb,0,fb.Length);
 			人物.农场p=BitConverter.ToInt32(fb,0);						//读取农场点数
 
 			fb=new byte[4];
-			fs.Position=(long)(0x13A5E20);
+			fs.Position=0x13A5E20;
 			fs.Read(fb,0,fb.Length);
 			人物.工会p=BitConverter.ToInt32(fb,0);						//读取工会点数
 
 
 			fb=new byte[4];
-			fs.Position=(long)(0x13A5E24);
+			fs.Position=0x13A5E24;
 			fs.Read(fb,0,fb.Length);
 			人物.金钱=BitConverter.ToInt32(fb,0);						//读取金钱
 		
 			fb=new byte[88];
-			fs.Position=(long)(0x13A1830);
+			fs.Position=0x13A1830;
 			fs.Read(fb,0,fb.Length);
 			人物.介绍=Encoding.GetEncoding("Unicode").GetString(fb);		//读取名片介绍
 			
 			
 			fb=new byte[1];
-			fs.Position=(long)(0x134DAE8);
+			fs.Position=0x134DAE8;
 			fs.Read(fb,0,fb.Length);
 			fb[0]++;
 			byte tmp=fb[0];
-			fs.Position=(long)(0x13A188A);
+			fs.Position=0x13A188A;
 			fs.Read(fb,0,fb.Length);
 			fb[0]++;
 
@@ -1399,40 +1371,40 @@ namespace mhp3me_Concept
 
 
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1820);
+			fs.Position=0x13A1820;
 			fs.Read(fb,0,fb.Length);
 			人物.村长次数=BitConverter.ToInt16(fb,0);					//读取村长次数
 
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1824);									
+			fs.Position=0x13A1824;									
 			fs.Read(fb,0,fb.Length);
 			// 上位 is at 0x13A1824 and 下位 at 0x13A1822, the reverse of the order of the fields;
 			// 保存人物信息 uses the same mapping.
 			人物.集会上位次数=BitConverter.ToInt16(fb,0);				//集会所上位次数
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1822);									
+			fs.Position=0x13A1822;									
 			fs.Read(fb,0,fb.Length);
 			人物.集会下位次数=BitConverter.ToInt16(fb,0);				//集会所下位次数
 
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1826);
+			fs.Position=0x13A1826;
 			fs.Read(fb,0,fb.Length);
 			人物.训练所次数=BitConverter.ToInt16(fb,0);					//训练所次数
 
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1828);
+			fs.Position=0x13A1828;
 			fs.Read(fb,0,fb.Length);
 			人物.掌柜次数=BitConverter.ToInt16(fb,0);					//掌柜次数
 
 			fb=new byte[4];
-			fs.Position=(long)(0x134DA94);
+			fs.Position=0x134DA94;
 			fs.Read(fb,0,fb.Length);
 			人物.游戏时间=BitConverter.ToInt32(fb,0);					//游戏时间
 
 			fb=new byte[2];
-			fs.Position=(long)(0x13A182C);
+			fs.Position=0x13A182C;
 			fs.Read(fb,0,fb.Length);
 			// The stored unsigned 16-bit value is printed in decimal, padded to four digits, and its
 			// last two digits are dropped: 50099 becomes 500, and 599 becomes 0599, then 05, which is 5.
@@ -1441,64 +1413,64 @@ namespace mhp3me_Concept
 
 
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C10);
+			fs.Position=0x13A1C10;
 			fs.Read(fb,0,fb.Length);
 			// Each weapon mastery is a 16-bit value; the offsets are not in the order of the
 			// fields, so keep them paired with the ones in 保存人物信息.
 			人物.大剑=BitConverter.ToInt16(fb,0);		//读取大剑的使用熟练度
 
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C1E);
+			fs.Position=0x13A1C1E;
 			fs.Read(fb,0,fb.Length);
 			人物.太刀=BitConverter.ToInt16(fb,0);		//读取太刀的使用熟练度
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C12);
+			fs.Position=0x13A1C12;
 			fs.Read(fb,0,fb.Length);
 			人物.片手=BitConverter.ToInt16(fb,0);		//读取片手的使用熟练度
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C26);
+			fs.Position=0x13A1C26;
 			fs.Read(fb,0,fb.Length);
 			人物.双刀=BitConverter.ToInt16(fb,0);		//读取双刀的使用熟练度
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C14);
+			fs.Position=0x13A1C14;
 			fs.Read(fb,0,fb.Length);
 			人物.大锤=BitConverter.ToInt16(fb,0);		//读取大锤的使用熟练度
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C28);
+			fs.Position=0x13A1C28;
 			fs.Read(fb,0,fb.Length);
 			人物.骨笛=BitConverter.ToInt16(fb,0);		//读取骨笛的使用熟练度			
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C16);
+			fs.Position=0x13A1C16;
 			fs.Read(fb,0,fb.Length);
 			人物.长枪=BitConverter.ToInt16(fb,0);		//读取长枪的使用熟练度
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C22);
+			fs.Position=0x13A1C22;
 			fs.Read(fb,0,fb.Length);
 			人物.铳枪=BitConverter.ToInt16(fb,0);		//读取铳枪的使用熟练度
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C20);
+			fs.Position=0x13A1C20;
 			fs.Read(fb,0,fb.Length);
 			人物.斧剑=BitConverter.ToInt16(fb,0);		//读取斧剑的使用熟练度
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C1C);
+			fs.Position=0x13A1C1C;
 			fs.Read(fb,0,fb.Length);
 			人物.轻弩=BitConverter.ToInt16(fb,0);		//读取轻弩的使用熟练度
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C18);
+			fs.Position=0x13A1C18;
 			fs.Read(fb,0,fb.Length);
 			人物.重弩=BitConverter.ToInt16(fb,0);		//读取重弩的使用熟练度			
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C24);
+			fs.Position=0x13A1C24;
 			fs.Read(fb,0,fb.Length);
 			人物.猎弓=BitConverter.ToInt16(fb,0);		//读取猎弓的使用熟练度
 
@@ -2111,7 +2083,7 @@ namespace mhp3me_Concept
 			
 			//保存人物名称
 			fb=new byte[24];
-			fs.Position=(long)(0x13491FC);
+			fs.Position=0x13491FC;
 			// The byte length follows the text. A name read from the dump keeps its zero padding
 			// and writes 24 bytes; a name of n characters typed in writes 2n bytes. The terminator
 			// follows in both cases.
@@ -2120,69 +2092,69 @@ namespace mhp3me_Concept
 			WriteData(fs,j2);
 
 			// The name is also written to a second offset, which 读取人物信息 does not read.
-			fs.Position=(long)(0x13A17D0);
+			fs.Position=0x13A17D0;
 			WriteData(fs,fb);
 			WriteData(fs,j2);
 			
 
 			//保存性别
 			fb=new byte[1];
-			fs.Position=(long)(0x1349217);
+			fs.Position=0x1349217;
 			if(人物.性别==sex.男){fb[0]=0;}								
 				else {fb[0]=1;}
 			WriteData(fs,fb);
 			
-			fs.Position=(long)(0x1349218);
+			fs.Position=0x1349218;
 			fb[0]=人物.声音;			
 			// Converts back to the 0-based stored form: a shown value of 1 is written as 0.
 			fb[0]--;												
 			WriteData(fs,fb);
 			
-			fs.Position=(long)(0x1349219);
+			fs.Position=0x1349219;
 			fb[0]=人物.内衣;
 			fb[0]--;												
 			WriteData(fs,fb);
 
-			fs.Position=(long)(0x134921A);
+			fs.Position=0x134921A;
 			fb[0]=人物.脸型;
 			fb[0]--;												
 			WriteData(fs,fb);
 
-			fs.Position=(long)(0x134921B);
+			fs.Position=0x134921B;
 			fb[0]=人物.发型;
 			fb[0]--;
 			WriteData(fs,fb);
 			
 			fb=new byte[3];
-			fs.Position=(long)(0x1349220);
+			fs.Position=0x1349220;
 			fb[0]=人物.发型颜色.R;
 			fb[1]=人物.发型颜色.G;
 			fb[2]=人物.发型颜色.B;
 			WriteData(fs,fb);
 
 			fb=new byte[3];
-			fs.Position=(long)(0x1349224);
+			fs.Position=0x1349224;
 			fb[0]=人物.肤色.R;
 			fb[1]=人物.肤色.G;
 			fb[2]=人物.肤色.B;
 			WriteData(fs,fb);
 			
 			fb=new byte[3];
-			fs.Position=(long)(0x1349228);
+			fs.Position=0x1349228;
 			fb[0]=人物.内衣颜色.R;
 			fb[1]=人物.内衣颜色.G;
 			fb[2]=人物.内衣颜色.B;
 			WriteData(fs,fb);
 			
 			fb=new byte[3];
-			fs.Position=(long)(0x134922C);
+			fs.Position=0x134922C;
 			fb[0]=人物.眼影.R;
 			fb[1]=人物.眼影.G;
 			fb[2]=人物.眼影.B;
 			WriteData(fs,fb);
 			
 			fb=new byte[3];
-			fs.Position=(long)(0x1349230);
+			fs.Position=0x1349230;
 			fb[0]=人物.唇彩.R;
 			fb[1]=人物.唇彩.G;
 			fb[2]=人物.唇彩.B;
@@ -2190,23 +2162,23 @@ namespace mhp3me_Concept
 
 			
 			fb=new byte[4];
-			fs.Position=(long)(0x13A5E1C);
+			fs.Position=0x13A5E1C;
 			fb=BitConverter.GetBytes(人物.农场p);
 			WriteData(fs,fb);						//保存农场点数
 
 			fb=new byte[4];
-			fs.Position=(long)(0x13A5E20);
+			fs.Position=0x13A5E20;
 			fb=BitConverter.GetBytes(人物.工会p);
 			WriteData(fs,fb);						//保存工会点数
 
 
 			fb=new byte[4];
-			fs.Position=(long)(0x13A5E24);
+			fs.Position=0x13A5E24;
 			fb=BitConverter.GetBytes(人物.金钱);
 			WriteData(fs,fb);						//保存金钱
 		
 			fb=new byte[88];
-			fs.Position=(long)(0x13A1830);
+			fs.Position=0x13A1830;
 			fb=Encoding.GetEncoding("Unicode").GetBytes(人物.介绍);		//保存名片介绍
 			WriteData(fs,fb);
 			WriteData(fs,j2);
@@ -2215,43 +2187,43 @@ namespace mhp3me_Concept
 			fb[0]=人物.猎人等级;
 			// The shown HR minus one goes to both offsets that 读取人物信息 compares.
 			if(fb[0]>0)	{fb[0]--;}				//保存HR等级
-			fs.Position=(long)(0x134DAE8);
+			fs.Position=0x134DAE8;
 			WriteData(fs,fb);
-			fs.Position=(long)(0x13A188A);
+			fs.Position=0x13A188A;
 			WriteData(fs,fb);
 
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1820);
+			fs.Position=0x13A1820;
 			fb=BitConverter.GetBytes(人物.村长次数);
 			WriteData(fs,fb);						//保存村长次数
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1822);									
+			fs.Position=0x13A1822;									
 			fb=BitConverter.GetBytes(人物.集会下位次数);
 			WriteData(fs,fb);						//集会所下位次数
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1824);									
+			fs.Position=0x13A1824;									
 			fb=BitConverter.GetBytes(人物.集会上位次数);
 			WriteData(fs,fb);						//集会所上位次数
 
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1826);
+			fs.Position=0x13A1826;
 			fb=BitConverter.GetBytes(人物.训练所次数);
 			WriteData(fs,fb);						//训练所次数
 
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1828);
+			fs.Position=0x13A1828;
 			fb=BitConverter.GetBytes(人物.掌柜次数);
 			WriteData(fs,fb);						//掌柜次数
 
 			fb=new byte[4];
-			fs.Position=(long)(0x134DA94);
+			fs.Position=0x134DA94;
 			fb=BitConverter.GetBytes(人物.游戏时间);
 			WriteData(fs,fb);						//游戏时间
 
 			fb=new byte[2];
-			fs.Position=(long)(0x13A182C);
+			fs.Position=0x13A182C;
 			// Reverses the friendship read by appending 99 to the decimal value: 123 is written as
 			// 12399, and 500 as 50099, which needs the unsigned 16 bits.
 			ushort sok=ushort.Parse(人物.友好度.ToString()+"99");
@@ -2260,63 +2232,63 @@ namespace mhp3me_Concept
 
 
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C10);
+			fs.Position=0x13A1C10;
 			fb=BitConverter.GetBytes(人物.大剑);
 			WriteData(fs,fb);						//大剑的使用熟练度
 
 
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C1E);
+			fs.Position=0x13A1C1E;
 			fb=BitConverter.GetBytes(人物.太刀);
 			WriteData(fs,fb);						//太刀的使用熟练度
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C12);
+			fs.Position=0x13A1C12;
 			fb=BitConverter.GetBytes(人物.片手);
 			WriteData(fs,fb);						//片手的使用熟练度
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C26);
+			fs.Position=0x13A1C26;
 			fb=BitConverter.GetBytes(人物.双刀);
 			WriteData(fs,fb);						//双刀的使用熟练度
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C14);
+			fs.Position=0x13A1C14;
 			fb=BitConverter.GetBytes(人物.大锤);
 			WriteData(fs,fb);						//大锤的使用熟练度
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C28);
+			fs.Position=0x13A1C28;
 			fb=BitConverter.GetBytes(人物.骨笛);
 			WriteData(fs,fb);						//骨笛的使用熟练度			
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C16);
+			fs.Position=0x13A1C16;
 			fb=BitConverter.GetBytes(人物.长枪);
 			WriteData(fs,fb);						//长枪的使用熟练度
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C22);
+			fs.Position=0x13A1C22;
 			fb=BitConverter.GetBytes(人物.铳枪);
 			WriteData(fs,fb);						//铳枪的使用熟练度
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C20);
+			fs.Position=0x13A1C20;
 			fb=BitConverter.GetBytes(人物.斧剑);
 			WriteData(fs,fb);						//斧剑的使用熟练度
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C1C);
+			fs.Position=0x13A1C1C;
 			fb=BitConverter.GetBytes(人物.轻弩);
 			WriteData(fs,fb);						//轻弩的使用熟练度
 			
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C18);
+			fs.Position=0x13A1C18;
 			fb=BitConverter.GetBytes(人物.重弩);
 			WriteData(fs,fb);						//重弩的使用熟练度			
 				
 			fb=new byte[2];
-			fs.Position=(long)(0x13A1C24);
+			fs.Position=0x13A1C24;
 			fb=BitConverter.GetBytes(人物.猎弓);
 			WriteData(fs,fb);						//猎弓的使用熟练度
 
@@ -3058,7 +3030,7 @@ namespace mhp3me_Concept
 			j4[2]=0xb4;
 			j4[3]=0x09;
 			FileStream fs1=new FileStream(存档路径,FileMode.Open,FileAccess.Read);
-			fs1.Position=(long)(0x13491FC);
+			fs1.Position=0x13491FC;
 			fs1.Read(fb,0,fb.Length);
 			fs1.Close();
 			fs1=new FileStream(路径+"\\ULJM-05800.pat",FileMode.Create,FileAccess.Write);
@@ -3296,7 +3268,7 @@ namespace mhp3me_Concept
 
 			FileStream debuglog=new FileStream(Application.StartupPath+"\\writedata.log",
 				FileMode.Append);
-			StreamWriter sw=new StreamWriter((Stream)debuglog,Encoding.Default);
+			StreamWriter sw=new StreamWriter(debuglog,Encoding.Default);
 			sw.WriteLine("-------------------------------------------------------");
 			sw.WriteLine(DateAndTime.Now.ToString());
 			sw.Close();
@@ -3315,7 +3287,7 @@ namespace mhp3me_Concept
 			{
 				FileStream debuglog=new FileStream(Application.StartupPath+"\\writedata.log",
 													FileMode.Append);
-				StreamWriter sw=new StreamWriter((Stream)debuglog,Encoding.Default);
+				StreamWriter sw=new StreamWriter(debuglog,Encoding.Default);
 				sw.WriteLine(tmp);
 				sw.Close();
 			}
@@ -3339,7 +3311,7 @@ namespace mhp3me_Concept
 			{
 				FileStream debuglog=new FileStream(Application.StartupPath+"\\writedata.log",
 													FileMode.Append);
-				StreamWriter sw=new StreamWriter((Stream)debuglog,Encoding.Default);
+				StreamWriter sw=new StreamWriter(debuglog,Encoding.Default);
 				tstr="0x"+Convert.ToString(fs.Position,16)+",";
 				tstr=tstr+tmp.Length.ToString()+",";
 				for(int i=0; i<tmp.Length; i++)

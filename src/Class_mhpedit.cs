@@ -2082,7 +2082,6 @@ namespace mhp3me_Concept
 			FileStream fs=new FileStream(存档路径,FileMode.Open,FileAccess.Write);
 			
 			//保存人物名称
-			fb=new byte[24];
 			fs.Position=0x13491FC;
 			// The byte length follows the text. A name read from the dump keeps its zero padding
 			// and writes 24 bytes; a name of n characters typed in writes 2n bytes. The terminator
@@ -2161,23 +2160,19 @@ namespace mhp3me_Concept
 			WriteData(fs,fb);
 
 			
-			fb=new byte[4];
 			fs.Position=0x13A5E1C;
 			fb=BitConverter.GetBytes(人物.农场p);
 			WriteData(fs,fb);						//保存农场点数
 
-			fb=new byte[4];
 			fs.Position=0x13A5E20;
 			fb=BitConverter.GetBytes(人物.工会p);
 			WriteData(fs,fb);						//保存工会点数
 
 
-			fb=new byte[4];
 			fs.Position=0x13A5E24;
 			fb=BitConverter.GetBytes(人物.金钱);
 			WriteData(fs,fb);						//保存金钱
 		
-			fb=new byte[88];
 			fs.Position=0x13A1830;
 			fb=Encoding.GetEncoding("Unicode").GetBytes(人物.介绍);		//保存名片介绍
 			WriteData(fs,fb);
@@ -2192,102 +2187,82 @@ namespace mhp3me_Concept
 			fs.Position=0x13A188A;
 			WriteData(fs,fb);
 
-			fb=new byte[2];
 			fs.Position=0x13A1820;
 			fb=BitConverter.GetBytes(人物.村长次数);
 			WriteData(fs,fb);						//保存村长次数
 			
-			fb=new byte[2];
 			fs.Position=0x13A1822;									
 			fb=BitConverter.GetBytes(人物.集会下位次数);
 			WriteData(fs,fb);						//集会所下位次数
 			
-			fb=new byte[2];
 			fs.Position=0x13A1824;									
 			fb=BitConverter.GetBytes(人物.集会上位次数);
 			WriteData(fs,fb);						//集会所上位次数
 
-			fb=new byte[2];
 			fs.Position=0x13A1826;
 			fb=BitConverter.GetBytes(人物.训练所次数);
 			WriteData(fs,fb);						//训练所次数
 
-			fb=new byte[2];
 			fs.Position=0x13A1828;
 			fb=BitConverter.GetBytes(人物.掌柜次数);
 			WriteData(fs,fb);						//掌柜次数
 
-			fb=new byte[4];
 			fs.Position=0x134DA94;
 			fb=BitConverter.GetBytes(人物.游戏时间);
 			WriteData(fs,fb);						//游戏时间
 
-			fb=new byte[2];
 			fs.Position=0x13A182C;
 			// Reverses the friendship read by appending 99 to the decimal value: 123 is written as
 			// 12399, and 500 as 50099, which needs the unsigned 16 bits.
-			ushort sok=ushort.Parse(人物.友好度.ToString()+"99");
-			fb=BitConverter.GetBytes(sok);
+			fb=BitConverter.GetBytes(ushort.Parse(人物.友好度.ToString()+"99"));
 			WriteData(fs,fb);						//联机的友好度
 
 
-			fb=new byte[2];
 			fs.Position=0x13A1C10;
 			fb=BitConverter.GetBytes(人物.大剑);
 			WriteData(fs,fb);						//大剑的使用熟练度
 
 
-			fb=new byte[2];
 			fs.Position=0x13A1C1E;
 			fb=BitConverter.GetBytes(人物.太刀);
 			WriteData(fs,fb);						//太刀的使用熟练度
 			
-			fb=new byte[2];
 			fs.Position=0x13A1C12;
 			fb=BitConverter.GetBytes(人物.片手);
 			WriteData(fs,fb);						//片手的使用熟练度
 			
-			fb=new byte[2];
 			fs.Position=0x13A1C26;
 			fb=BitConverter.GetBytes(人物.双刀);
 			WriteData(fs,fb);						//双刀的使用熟练度
 			
-			fb=new byte[2];
 			fs.Position=0x13A1C14;
 			fb=BitConverter.GetBytes(人物.大锤);
 			WriteData(fs,fb);						//大锤的使用熟练度
 			
-			fb=new byte[2];
 			fs.Position=0x13A1C28;
 			fb=BitConverter.GetBytes(人物.骨笛);
 			WriteData(fs,fb);						//骨笛的使用熟练度			
 			
-			fb=new byte[2];
 			fs.Position=0x13A1C16;
 			fb=BitConverter.GetBytes(人物.长枪);
 			WriteData(fs,fb);						//长枪的使用熟练度
 			
-			fb=new byte[2];
 			fs.Position=0x13A1C22;
 			fb=BitConverter.GetBytes(人物.铳枪);
 			WriteData(fs,fb);						//铳枪的使用熟练度
 			
-			fb=new byte[2];
 			fs.Position=0x13A1C20;
 			fb=BitConverter.GetBytes(人物.斧剑);
 			WriteData(fs,fb);						//斧剑的使用熟练度
 			
-			fb=new byte[2];
 			fs.Position=0x13A1C1C;
 			fb=BitConverter.GetBytes(人物.轻弩);
 			WriteData(fs,fb);						//轻弩的使用熟练度
 			
-			fb=new byte[2];
 			fs.Position=0x13A1C18;
 			fb=BitConverter.GetBytes(人物.重弩);
 			WriteData(fs,fb);						//重弩的使用熟练度			
 				
-			fb=new byte[2];
 			fs.Position=0x13A1C24;
 			fb=BitConverter.GetBytes(人物.猎弓);
 			WriteData(fs,fb);						//猎弓的使用熟练度
@@ -2313,9 +2288,7 @@ namespace mhp3me_Concept
 					&& lv.Items[i].SubItems[1].Text!="" && lv.Items[i].SubItems[3].Text!="0000")
 				{
 
-					byte[] num=new byte[2];
-					Int16 ftmp=Convert.ToInt16(lv.Items[i].SubItems[3].Text,16);
-					num=BitConverter.GetBytes(ftmp);
+					byte[] num=BitConverter.GetBytes(Convert.ToInt16(lv.Items[i].SubItems[3].Text,16));
 					// The address column holds text such as 0x134C244; Convert.ToInt32 with base
 					// 16 accepts the 0x prefix.
 					fs.Position=Convert.ToInt32(lv.Items[i].SubItems[0].Text,16);
@@ -2362,9 +2335,7 @@ namespace mhp3me_Concept
 					fs.Position=Convert.ToInt32(lv.Items[i].SubItems[0].Text,16)+1;
 					WriteData(fs,num);
 				
-					num=new byte[2];
-					Int16 num2=Convert.ToInt16(lv.Items[i].SubItems[3].Text,16);
-					num=BitConverter.GetBytes(num2);
+					num=BitConverter.GetBytes(Convert.ToInt16(lv.Items[i].SubItems[3].Text,16));
 					fs.Position=Convert.ToInt32(lv.Items[i].SubItems[0].Text,16)+2;
 					WriteData(fs,num);
 
@@ -2381,27 +2352,22 @@ namespace mhp3me_Concept
 					}
 					else
 					{
-						num=new byte[2];
-						Int16 stmp=Convert.ToInt16(lv.Items[i].SubItems[4].Text,16);
-						num=BitConverter.GetBytes(stmp);								
+						num=BitConverter.GetBytes(Convert.ToInt16(lv.Items[i].SubItems[4].Text,16));
 						fs.Position=Convert.ToInt32(lv.Items[i].SubItems[0].Text,16)+4;
 						WriteData(fs,num);
 					}
 					
 
-					num=new byte[2];
 					// Decoration names are turned into item codes by 镶嵌返回代码; a blank or unmatched
 					// name writes 0.
 					num=BitConverter.GetBytes(镶嵌返回代码(lv.Items[i].SubItems[5].Text));
 					fs.Position=Convert.ToInt32(lv.Items[i].SubItems[0].Text,16)+6;					//洞位
 					WriteData(fs,num);
 
-					num=new byte[2];
 					num=BitConverter.GetBytes(镶嵌返回代码(lv.Items[i].SubItems[6].Text));
 					fs.Position=Convert.ToInt32(lv.Items[i].SubItems[0].Text,16)+8;					//洞位
 					WriteData(fs,num);
 
-					num=new byte[2];
 					num=BitConverter.GetBytes(镶嵌返回代码(lv.Items[i].SubItems[7].Text));
 					fs.Position=Convert.ToInt32(lv.Items[i].SubItems[0].Text,16)+10;					//洞位
 					WriteData(fs,num);
@@ -2497,9 +2463,7 @@ namespace mhp3me_Concept
 
 					// Writes the code at +1 and then the type byte at +0, parsing the type column
 					// in the decimal form 读取猫猫装备 shows.
-					byte[] num=new byte[2];
-					Int16 ftmp=Convert.ToInt16(lv.Items[i].SubItems[3].Text,16);
-					num=BitConverter.GetBytes(ftmp);
+					byte[] num=BitConverter.GetBytes(Convert.ToInt16(lv.Items[i].SubItems[3].Text,16));
 					fs.Position=Convert.ToInt32(lv.Items[i].SubItems[0].Text,16)+1;
 					WriteData(fs,num);
 					
@@ -2537,7 +2501,6 @@ namespace mhp3me_Concept
 						num[0]=1;
 						WriteData(fs,num);
 
-						num=new byte[24];
 						fs.Position=Convert.ToInt32(lv.Items[i].SubItems[0].Text,16)+6;
 						// Strings are not cut to the field size here, and each one is followed by
 						// a two-byte zero terminator at the next position.
@@ -2549,7 +2512,6 @@ namespace mhp3me_Concept
 						num[1]=0;
 						WriteData(fs,num);
 
-						num=new byte[28];
 						fs.Position=Convert.ToInt32(lv.Items[i].SubItems[0].Text,16)+32;
 						num=Encoding.GetEncoding("Unicode").GetBytes(lv.Items[i].SubItems[4].Text);
 						WriteData(fs,num);
@@ -2559,7 +2521,6 @@ namespace mhp3me_Concept
 						num[1]=0;
 						WriteData(fs,num);
 
-						num=new byte[24];
 						fs.Position=Convert.ToInt32(lv.Items[i].SubItems[0].Text,16)+62;
 						num=Encoding.GetEncoding("Unicode").GetBytes(lv.Items[i].SubItems[5].Text);
 						WriteData(fs,num);
@@ -2879,26 +2840,21 @@ namespace mhp3me_Concept
 					&& lv.Items[i].SubItems[2].Text!="" && lv.Items[i].SubItems[3].Text!="" 
 					&& lv.Items[i].SubItems[4].Text!="" && lv.Items[i].SubItems[5].Text!="" )
 				{	
-					byte[] num=new byte[2];
 					long spos=Convert.ToInt32(lv.Items[i].SubItems[0].Text,16);
 					fs.Position=spos;
-					Int16 num2=Int16.Parse(lv.Items[i].SubItems[2].Text);
-					num=BitConverter.GetBytes(num2);
+					byte[] num=BitConverter.GetBytes(Int16.Parse(lv.Items[i].SubItems[2].Text));
 					WriteData(fs,num);
 				
 					fs.Position=spos-450;
-					num2=Int16.Parse(lv.Items[i].SubItems[3].Text);
-					num=BitConverter.GetBytes(num2);
+					num=BitConverter.GetBytes(Int16.Parse(lv.Items[i].SubItems[3].Text));
 					WriteData(fs,num);
 
 					fs.Position=spos-300;
-					num2=Int16.Parse(lv.Items[i].SubItems[4].Text);
-					num=BitConverter.GetBytes(num2);
+					num=BitConverter.GetBytes(Int16.Parse(lv.Items[i].SubItems[4].Text));
 					WriteData(fs,num);
 
 					fs.Position=spos-150;
-					num2=Int16.Parse(lv.Items[i].SubItems[5].Text);
-					num=BitConverter.GetBytes(num2);
+					num=BitConverter.GetBytes(Int16.Parse(lv.Items[i].SubItems[5].Text));
 					WriteData(fs,num);
 		
 					lv.Items[i].ForeColor=Color.Black;
@@ -2936,7 +2892,6 @@ namespace mhp3me_Concept
 				fs1.Position=0x13A1897;
 				WriteData(fs1,num);
 
-				num=new byte[4];
 				// Writes an int from xz[2], a short from xz[3] right after it, a byte from xz[4]
 				// at 0x13A258A and a short from xz[5] at 0x13A2588.
 				num=BitConverter.GetBytes(int.Parse(xz[2]));	//村长经验值
@@ -2944,7 +2899,6 @@ namespace mhp3me_Concept
 				WriteData(fs1,num);
 				
 
-				num=new byte[2];
 				num=BitConverter.GetBytes(short.Parse(xz[3]));	//村长等级
 				fs1.Position=0x13A2584;
 				WriteData(fs1,num);
@@ -2956,8 +2910,7 @@ namespace mhp3me_Concept
 				WriteData(fs1,num);
 
 
-				num=new byte[2];								//勋章类型
-				num=BitConverter.GetBytes(short.Parse(xz[5]));
+				num=BitConverter.GetBytes(short.Parse(xz[5]));	//勋章类型
 				fs1.Position=0x13A2588;
 				WriteData(fs1,num);
 
@@ -3128,7 +3081,7 @@ namespace mhp3me_Concept
 
 				writedata=writedata+"猎人等级:"+人物.猎人等级.ToString()+",游戏时间:"
 								+人物.游戏时间.ToString()+"(秒)\r\n";
-				byte[] btmp=new byte[2];
+				byte[] btmp;
 				for(int i=0; i<人物.名字.Length; i++)
 				{
 					btmp=Encoding.GetEncoding("Unicode").GetBytes(人物.名字.Substring(i,1));
@@ -3196,7 +3149,6 @@ namespace mhp3me_Concept
 		
 			
 			/* 包含文件数量 */
-			bytev=new byte[4];
 			int filenum=files.Length;
 			bytev=System.BitConverter.GetBytes(filenum);
 			fs.Position=12;
@@ -3204,7 +3156,6 @@ namespace mhp3me_Concept
 
 			
 			/*	资源文件版本号 */
-			bytev=new byte[16];
 			if(ver==""){bytev=Encoding.GetEncoding("Unicode").GetBytes("backup");}
 							else {bytev=Encoding.GetEncoding("Unicode").GetBytes(ver);}
 			fs.Position=16;
@@ -3223,7 +3174,6 @@ namespace mhp3me_Concept
 					// the readers step over.
 					if(i>0) {fs.Position+=2;}
 					fileName=Path.GetFileName(files[i]);
-					bytev=new byte[fileName.Length];
 					bytev=Encoding.GetEncoding("Unicode").GetBytes(fileName);
 					fs.Write(bytev,0,bytev.Length);				/* 文件名 */
 				
@@ -3231,7 +3181,6 @@ namespace mhp3me_Concept
 				
 					fs.Position+=2;								/* 跳过 0 */
 				
-					bytev=new byte[8];		
 					bytev=BitConverter.GetBytes(fs2.Length);
 					fs.Write(bytev,0,bytev.Length);				/* 文件大小 */
 				

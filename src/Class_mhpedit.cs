@@ -788,7 +788,7 @@ namespace mhp3me_Concept
 		/// Gives every even-indexed row, row 0 included, a light grey background; odd rows keep
 		/// their colour, so the rows alternate.
 		/// </summary>
-		private void colotlistview(ListView lv)
+		private void colorlistview(ListView lv)
 		{
 			int i;
 			for(i=0 ; i<lv.Items.Count; i++)
@@ -1130,7 +1130,7 @@ namespace mhp3me_Concept
 				}
 			}
 			
-			colotlistview(lv);
+			colorlistview(lv);
 			lv.EndUpdate();
 			
 			return scount;
@@ -1531,7 +1531,7 @@ namespace mhp3me_Concept
 					lv.Items.AddRange(new ListViewItem[]{item});
 				}
 			}	
-			colotlistview(lv);
+			colorlistview(lv);
 
 			fs.Close();
 		}
@@ -1770,7 +1770,7 @@ namespace mhp3me_Concept
 				lv.Items.AddRange(new ListViewItem[]{item});
 
 			}
-			colotlistview(lv);
+			colorlistview(lv);
 			fs.Close();
 		}
 
@@ -1845,7 +1845,7 @@ namespace mhp3me_Concept
 				}
 			}
 
-			colotlistview(lv);
+			colorlistview(lv);
 
 			fs.Close();
 		}
@@ -1975,7 +1975,7 @@ namespace mhp3me_Concept
 											, fstr[19], fstr[20]});
 				lv.Items.AddRange(new ListViewItem[]{item});
 			}
-			colotlistview(lv);
+			colorlistview(lv);
 
 			fs.Close();
 		}
@@ -2023,7 +2023,7 @@ namespace mhp3me_Concept
 				
 				j+=0x2;
 			}
-			colotlistview(lv);
+			colorlistview(lv);
 
 			fs.Close();
 		}

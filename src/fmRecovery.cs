@@ -46,13 +46,13 @@ namespace mhp3me_Concept
                     listView1.Items.AddRange(new ListViewItem[] { new ListViewItem(new string[] { i.ToString(), File.Name, File.CreationTime.ToString() }) });
                 }
             }
-            colotlistview(listView1);
+            colorlistview(listView1);
         }
         /// <summary>
         /// Rows 0, 2, 4 and so on get a light grey background, and odd rows keep the default
         /// colour.
         /// </summary>
-        private void colotlistview(ListView lv)
+        private void colorlistview(ListView lv)
         {
             for (int i = 0; i < lv.Items.Count; i++)
             {

@@ -625,14 +625,14 @@ namespace mhp3me_Concept
 		/// 0. A missing file, or a version other than 1.0.0, gives a one-element array that holds
 		/// null.
 		/// </summary>
-		public string[] kfp_list(string fpatch)
+		public string[] kfp_list(string fpath)
 		{
-			if(File.Exists(fpatch)==false)
+			if(File.Exists(fpath)==false)
 			{
 				return new string[1];
 			}
 
-			FileStream fs=new FileStream(fpatch,FileMode.Open,FileAccess.Read);
+			FileStream fs=new FileStream(fpath,FileMode.Open,FileAccess.Read);
 			string version;			//kfp文件版本
 			string aver;			//资源文件版本
 			int fileNum;			//包含文件数量
@@ -708,14 +708,14 @@ namespace mhp3me_Concept
 		/// first entry whose name equals fname exactly (the match is case-sensitive). It returns
 		/// null for a missing archive, a wrong version or a name that is not found.
 		/// </summary>
-		public byte[] loadkfpfile(string fpatch,string fname)
+		public byte[] loadkfpfile(string fpath,string fname)
 		{
-			if(File.Exists(fpatch)==false)
+			if(File.Exists(fpath)==false)
 			{
 				return null;
 			}
 
-			FileStream fs=new FileStream(fpatch,FileMode.Open,FileAccess.Read);
+			FileStream fs=new FileStream(fpath,FileMode.Open,FileAccess.Read);
 			string version="1.0.0";				//kfp文件版本
 			string fileName;			//包含文件名称
 			int fileNum;					//包含文件数量
@@ -3046,32 +3046,32 @@ namespace mhp3me_Concept
 		/*
 		 *	备份内存
 		 */
-		private void BackupMem(string patch)
+		private void BackupMem(string path)
 		{
 			// Creates the folder if needed and takes the first free name from d_back0000.kfp to
 			// d_back9999.kfp. When all of them are taken, nothing is backed up.
-			if(Directory.Exists(patch)==false)
+			if(Directory.Exists(path)==false)
 			{
-				Directory.CreateDirectory(patch);
+				Directory.CreateDirectory(path);
 			}
 
 
 			/*获取备份文件名*/
-			string fpatch="";
+			string fpath="";
 			string writedata="";
 			string tmpname="";
 			for(int i=0; i<10000; i++)
 			{
-				if(File.Exists(patch+"d_back"+i.ToString().PadLeft(4,'0')+".kfp")==false)
+				if(File.Exists(path+"d_back"+i.ToString().PadLeft(4,'0')+".kfp")==false)
 				{
-					fpatch=patch+"d_back"+i.ToString().PadLeft(4,'0')+".kfp";
+					fpath=path+"d_back"+i.ToString().PadLeft(4,'0')+".kfp";
 					break;
 				}
 			}
 
 
 			/*备份存档*/
-			if(fpatch!="")
+			if(fpath!="")
 			{
 				// The summary text and a copy of the same 425427-byte region go into two temporary
 				// files beside the executable. These are packed into the backup archive and then
@@ -3120,7 +3120,7 @@ namespace mhp3me_Concept
 				string[] file2=new string[2];
 				file2[0]=Application.StartupPath+"\\备份信息.txt";
 				file2[1]=Application.StartupPath+"\\备份文件.bak";
-				kfp_pack(fpatch, file2,"");
+				kfp_pack(fpath, file2,"");
 
 				File.Delete(file2[0]);
 				File.Delete(file2[1]);
@@ -3130,12 +3130,12 @@ namespace mhp3me_Concept
 		/*
 		 *	打包文件
 		 */
-		private bool kfp_pack(string fpatch, string[] files, string ver)
+		private bool kfp_pack(string fpath, string[] files, string ver)
 		{
 			// Builds the layout that loadkfpfile and kfp_list read: <kfp=1.0.0> at 0, the file
 			// count at 12, the UTF-16 version at 16 (backup when ver is empty) and the entries
 			// from 32. FileMode.Create replaces an existing file.
-			FileStream fs=new FileStream(fpatch,FileMode.Create,FileAccess.Write);
+			FileStream fs=new FileStream(fpath,FileMode.Create,FileAccess.Write);
 			FileStream fs2;
 			byte[] bytev;
 			string fileName;

@@ -74,7 +74,7 @@ namespace mhp3me_Concept
         /// an 8-byte field whose low 4 bytes give the int32 length, 2 bytes, the data, then 2 more
         /// bytes.
         /// </summary>
-        public Byte[] loadkfpfile(string fpatch, string fname)
+        public Byte[] loadkfpfile(string fpath, string fname)
         {
             //载入压缩包的名字
             //文件名
@@ -82,12 +82,12 @@ namespace mhp3me_Concept
             FileStream fin;
             string id = "1.0.0";
             int i, j, n, k;
-            if (!System.IO.File.Exists(fpatch))
+            if (!System.IO.File.Exists(fpath))
             {
                 return null;
             }
 
-            fin = new System.IO.FileStream(fpatch, FileMode.Open, FileAccess.Read);
+            fin = new System.IO.FileStream(fpath, FileMode.Open, FileAccess.Read);
 
             string str;
 

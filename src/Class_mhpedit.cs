@@ -636,8 +636,8 @@ namespace mhp3me_Concept
 			string version;			//kfp文件版本
 			string aver;			//资源文件版本
 			int fileNum;			//包含文件数量
+			string fileName;			//包含文件名称
 			int i=0;
-			int j=0;
 			int fsize=0;			//文件大小
 			string[] str;
 			byte[] bytev=new byte[5];
@@ -676,23 +676,21 @@ namespace mhp3me_Concept
 			for(i=1; i<=fileNum; i++)
 			{
 				bytev=new byte[2];
-				version="";
-				j=0;
+				fileName="";
 				// Reading the name stops at a zero code unit, or two bytes before the end of the
 				// file.
 				while(fs.Position+2<fs.Length)
 				{
 					fs.Read(bytev,0,bytev.Length);
 					if(BitConverter.ToInt16(bytev,0)==0){break;}
-					version+=Encoding.GetEncoding("Unicode").GetString(bytev);
-					j++;
+					fileName+=Encoding.GetEncoding("Unicode").GetString(bytev);
 				}
 				bytev=new byte[8];
 				fs.Read(bytev,0,bytev.Length);
 				fsize=BitConverter.ToInt32(bytev,0);
 				fs.Position+=2;
 			
-				str[i]=version+","+fsize.ToString()+"字节";
+				str[i]=fileName+","+fsize.ToString()+"字节";
 				// Skips the data and the two bytes that kfp_pack leaves before the next name.
 				fs.Position+=fsize+2;
 			}
@@ -720,7 +718,6 @@ namespace mhp3me_Concept
 			string fileName;			//包含文件名称
 			int fileNum;					//包含文件数量
 			int i=0;
-			int j=0;
 			int fsize=0;					//文件大小
 			byte[] fbyte;
 			byte[] bytev=new byte[5];
@@ -729,8 +726,7 @@ namespace mhp3me_Concept
 			/*读取kfp版本*/
 			fs.Position=5;
 			fs.Read(bytev,0,bytev.Length);
-			fileName=Encoding.GetEncoding("ASCII").GetString(bytev);
-			if(fileName!=version){fs.Close(); return null;}
+			if(Encoding.GetEncoding("ASCII").GetString(bytev)!=version){fs.Close(); return null;}
 
 			
 			/*读取包含文件数量*/
@@ -745,13 +741,11 @@ namespace mhp3me_Concept
 			{
 				bytev=new byte[2];
 				fileName="";
-				j=0;
 				while(fs.Position+2<fs.Length)
 				{
 					fs.Read(bytev,0,bytev.Length);
 					if(BitConverter.ToInt16(bytev,0)==0){break;}
 					fileName+=Encoding.GetEncoding("Unicode").GetString(bytev);
-					j++;
 				}
 
 				bytev=new byte[8];
@@ -3142,8 +3136,7 @@ namespace mhp3me_Concept
 			int i;
 			string kfpVersion="1.0.0";
 			/* 写入kfp标识 */
-			fileName="<kfp="+kfpVersion+">";
-			bytev=Encoding.GetEncoding("ASCII").GetBytes(fileName);
+			bytev=Encoding.GetEncoding("ASCII").GetBytes("<kfp="+kfpVersion+">");
 			fs.Position=0;
 			fs.Write(bytev,0,bytev.Length);
 		

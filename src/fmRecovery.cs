@@ -81,7 +81,7 @@ namespace mhp3me_Concept
            
             FileStream fin;
             string id = "1.0.0";
-            int i, j, n, k;
+            int i, j, n;
             if (!System.IO.File.Exists(fpath))
             {
                 return null;
@@ -110,7 +110,6 @@ namespace mhp3me_Concept
             {//从指定位置读取一个文件信息
                 data = new byte[2];
                 str = "";
-                k = 0;
                 // Builds the name two bytes at a time until a zero 16-bit unit, and stops early
                 // once no more than two bytes remain.
                 while (fin.Position + 2 < fin.Length)
@@ -123,7 +122,6 @@ namespace mhp3me_Concept
                     else
                     { //加载文件名
                         str += System.Text.Encoding.GetEncoding("Unicode").GetString(data);
-                        k++;
                     }
                 }
                 data = new byte[8];

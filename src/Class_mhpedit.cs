@@ -1536,9 +1536,9 @@ namespace mhp3me_Concept
 		/// like any other unknown byte. 名称返回类型 is the reverse map and must stay in step with this
 		/// one.
 		/// </summary>
-		private string 返回种类名称(byte lex)
+		private string 返回种类名称(byte 类型)
 		{
-			switch(lex)
+			switch(类型)
 			{
 				case 0x00:
 					return "身";
@@ -1583,12 +1583,12 @@ namespace mhp3me_Concept
 
 
 		/// <summary>
-		/// Returns the name for code cod from the table chosen by lex, or 未知 for a code that is
+		/// Returns the name for code cod from the table chosen by 类型, or 未知 for a code that is
 		/// zero, negative or past the end of the table.
 		/// </summary>
-		private string 返回装备名称(string lex, int cod)
+		private string 返回装备名称(string 类型, int cod)
 		{
-			switch(lex)
+			switch(类型)
 			{
 				case "脚":
 					if(cod>this.文本_脚.Count || cod<=0){return "未知";}
@@ -2068,9 +2068,9 @@ namespace mhp3me_Concept
 		{
 			byte[] fb;
 			// Two zero bytes written after each string serve as its terminator.
-			byte[] j2 = new byte[2];
-			j2[0]=0;
-			j2[1]=0;
+			byte[] terminator = new byte[2];
+			terminator[0]=0;
+			terminator[1]=0;
 
 			//打开文件
 			FileStream fs=new FileStream(存档路径,FileMode.Open,FileAccess.Write);
@@ -2082,12 +2082,12 @@ namespace mhp3me_Concept
 			// follows in both cases.
 			fb=Encoding.GetEncoding("Unicode").GetBytes(人物.名字);			//保存人物
 			WriteData(fs,fb);
-			WriteData(fs,j2);
+			WriteData(fs,terminator);
 
 			// The name is also written to a second offset, which 读取人物信息 does not read.
 			fs.Position=0x13A17D0;
 			WriteData(fs,fb);
-			WriteData(fs,j2);
+			WriteData(fs,terminator);
 			
 
 			//保存性别
@@ -2170,7 +2170,7 @@ namespace mhp3me_Concept
 			fs.Position=0x13A1830;
 			fb=Encoding.GetEncoding("Unicode").GetBytes(人物.介绍);		//保存名片介绍
 			WriteData(fs,fb);
-			WriteData(fs,j2);
+			WriteData(fs,terminator);
 			
 			fb=new byte[1];
 			fb[0]=人物.猎人等级;
@@ -2971,17 +2971,17 @@ namespace mhp3me_Concept
 			// Exports the same region as the CMF export, preceded by four fixed header bytes, to a
 			// file named after the game ID written with a dash.
 			byte[] fb=new byte[425427];
-			byte[] j4=new byte[4];
-			j4[0]=0xfc;
-			j4[1]=0x91;
-			j4[2]=0xb4;
-			j4[3]=0x09;
+			byte[] head=new byte[4];
+			head[0]=0xfc;
+			head[1]=0x91;
+			head[2]=0xb4;
+			head[3]=0x09;
 			FileStream fs1=new FileStream(存档路径,FileMode.Open,FileAccess.Read);
 			fs1.Position=0x13491FC;
 			fs1.Read(fb,0,fb.Length);
 			fs1.Close();
 			fs1=new FileStream(路径+"\\ULJM-05800.pat",FileMode.Create,FileAccess.Write);
-			fs1.Write(j4,0,j4.Length);
+			fs1.Write(head,0,head.Length);
 			fs1.Write(fb,0,fb.Length);
 			fs1.Close();
 		}

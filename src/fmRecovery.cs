@@ -40,10 +40,10 @@ namespace mhp3me_Concept
             // entries [subfolder, a.bak], a.bak is listed as 1.
             for (i = 0; i < fileinfo.Length; i++)
             {
-                FileInfo File = fileinfo[i] as FileInfo;
-                if (File != null)
+                FileInfo file = fileinfo[i] as FileInfo;
+                if (file != null)
                 {
-                    listView1.Items.AddRange(new ListViewItem[] { new ListViewItem(new string[] { i.ToString(), File.Name, File.CreationTime.ToString() }) });
+                    listView1.Items.AddRange(new ListViewItem[] { new ListViewItem(new string[] { i.ToString(), file.Name, file.CreationTime.ToString() }) });
                 }
             }
             colorlistview(listView1);

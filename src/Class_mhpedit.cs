@@ -2991,18 +2991,18 @@ namespace mhp3me_Concept
 		/*
 		 * 护石代码返回名称
 		 */
-		public string[] 护石代码返回名称(string a1,string a2)
+		public string[] 护石代码返回名称(string 代码,string 数值)
 		{
 			// The inverse of 护石名称返回代码, for the code and value as the equipment list shows them:
 			// the type digit, the two points, the slots and the two skill codes. 8dc3 and 4503
 			// give 3, 5, -2, 1, 10 and 3.
-			a1=a1.PadLeft(4,'0');
+			代码=代码.PadLeft(4,'0');
 			string[] tmp=new string[6];
-			tmp[0]=a1.Substring(3,1);
-			int itmp=Convert.ToInt32(a1.Substring(0,3),16);
+			tmp[0]=代码.Substring(3,1);
+			int itmp=Convert.ToInt32(代码.Substring(0,3),16);
 			tmp[1]=((itmp>>6)-30).ToString();
 			tmp[2]=((itmp&63)-30).ToString();
-			itmp=Convert.ToInt32(a2,16);
+			itmp=Convert.ToInt32(数值,16);
 			tmp[3]=(itmp>>14).ToString();
 			tmp[4]=((itmp>>7)&127).ToString();
 			tmp[5]=(itmp&127).ToString();
@@ -3013,23 +3013,23 @@ namespace mhp3me_Concept
 		 /* 
 		  * 护石名称返回代码
 		  */
-		public string[] 护石名称返回代码(int a1,int a2,int a3,int a4,int a5,int a6)
+		public string[] 护石名称返回代码(int 类型,int 点数1,int 点数2,int 孔数,int 技能1,int 技能2)
 		{
-			// Builds two hex strings. The first packs a2+30 and a3+30 as 6 bits each and appends
-			// a1: a1=3, a2=5, a3=-2 gives 100011 011100, which is 8dc, then 8dc3. The second packs
-			// a4 in 2 bits and a5 and a6 in 7 bits each: 1, 10, 3 gives 4503. These widths hold
-			// only while each value fits its bits.
+			// Builds two hex strings. The first packs 点数1+30 and 点数2+30 as 6 bits each and
+			// appends 类型: 类型=3, 点数1=5, 点数2=-2 gives 100011 011100, which is 8dc, then 8dc3. The
+			// second packs 孔数 in 2 bits and 技能1 and 技能2 in 7 bits each: 1, 10, 3 gives 4503. These
+			// widths hold only while each value fits its bits.
 			string[] tmp=new string[2];
-			string tmp2=Convert.ToString((a2+30),2).PadLeft(6,'0');
+			string tmp2=Convert.ToString((点数1+30),2).PadLeft(6,'0');
 			tmp[0]=tmp2;
-			tmp2=Convert.ToString((a3+30),2).PadLeft(6,'0');
+			tmp2=Convert.ToString((点数2+30),2).PadLeft(6,'0');
 			tmp[0]+=tmp2;
 			int itmp=Convert.ToInt32(tmp[0],2);
-			tmp[0]=Convert.ToString(itmp,16)+a1.ToString();
-			tmp[1]=Convert.ToString(a4,2).PadLeft(2,'0');
-			tmp2=Convert.ToString(a5,2).PadLeft(7,'0');
+			tmp[0]=Convert.ToString(itmp,16)+类型.ToString();
+			tmp[1]=Convert.ToString(孔数,2).PadLeft(2,'0');
+			tmp2=Convert.ToString(技能1,2).PadLeft(7,'0');
 			tmp[1]+=tmp2;
-			tmp2=Convert.ToString(a6,2).PadLeft(7,'0');
+			tmp2=Convert.ToString(技能2,2).PadLeft(7,'0');
 			tmp[1]+=tmp2;
 			itmp=Convert.ToInt32(tmp[1],2);
 			tmp[1]=Convert.ToString(itmp,16);

@@ -15,7 +15,6 @@ using System.Drawing;
 using System.Text;
 using System.ComponentModel;
 using System.Collections;
-using System.Runtime.CompilerServices;
 
 namespace mhp3me_Concept
 {
@@ -1173,7 +1172,7 @@ namespace mhp3me_Concept
 			{
 				// A failed size or ID check only warns the user: answering No continues with the
 				// file anyway.
-				if(MessageBox.Show("可能不是"+"MHP3".ToString()+"的DUMP文件,是否取消读取","消息",MessageBoxButtons.YesNo)==DialogResult.Yes)
+				if(MessageBox.Show("可能不是MHP3的DUMP文件,是否取消读取","消息",MessageBoxButtons.YesNo)==DialogResult.Yes)
 				{	
 					return "不是对应游戏内存DUMP";
 				}			

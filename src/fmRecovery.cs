@@ -6,9 +6,7 @@
  * everything in it, then closes the form, so the list is never reloaded after a delete.
  */
 using System;
-using System.Collections.Generic;
 using System.Drawing;
-using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
